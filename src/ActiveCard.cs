@@ -301,7 +301,7 @@ namespace Card
                     d.prePaid = payList[i].payMethodTypeId;
                     // A 1-based sequence number per payment line.
                     d.preNumber = (i + 1).ToString();
-                    if (cardTypeId == "GDMZK")
+                    if (cardTypeId == "10010")
                     {
                         d.type = "S";
                         d.amount = "0";
@@ -321,7 +321,7 @@ namespace Card
                 }
                 // The sum check runs after the lines are built but before anything is sent. A
                 // short payment therefore posts nothing.
-                if (cardTypeId == "GDMZK")
+                if (cardTypeId == "10010")
                 {
                     if (Convert.ToDecimal(this.gridColumn_Amount.SummaryItem.SummaryValue) < Convert.ToDecimal(cardAmount.Text))
                     {
@@ -507,9 +507,8 @@ namespace Card
         }
 
         /// <summary>
-        /// label13 shows the grid sum and label15 the change. label15 is written only when the sum
-        /// exceeds the target, and is reset to 0.00 when the grid empties. button2_Click reads
-        /// label15 when it sizes the last line.
+        /// label13 shows the grid sum and label15 the change: what the sum exceeds the target by,
+        /// else 0.00. button2_Click reads label15 when it sizes the last line.
         /// </summary>
         private void gvData_RowCountChanged(object sender, EventArgs e)
         {
@@ -521,6 +520,7 @@ namespace Card
             else
             {
                 this.label13.Text = this.gridColumn_Amount.SummaryItem.SummaryValue.ToString();
+                this.label15.Text = "0.00";
                 if (cardTypeId == "10010")
                 {
                     if (Convert.ToDecimal(this.label13.Text) > Convert.ToDecimal(cardAmount.Text))
@@ -545,7 +545,7 @@ namespace Card
 
         private void button4_Click(object sender, EventArgs e)
         {
-            
+            confirmBtn_Click(sender, e);
         }
 
         /// <summary>
