@@ -132,7 +132,9 @@ namespace Card
 
 		private void simpleButtonOK_Click(object sender, EventArgs e)
 		{
-			if (textBox_payAmount.Text == "" || textBox_stillAmount.Text == "" || Convert.ToDouble(textBox_payAmount.Text) == 0.0 || Convert.ToDouble(textBox_stillAmount.Text) == 0.0)
+			TextEdit payAmount = payMethodTypeId == "MOBILEPAYMENTS" ? textEdit2 : textBox_payAmount;
+			TextEdit stillAmount = payMethodTypeId == "MOBILEPAYMENTS" ? textEdit1 : textBox_stillAmount;
+			if (payAmount.Text == "" || stillAmount.Text == "" || Convert.ToDouble(payAmount.Text) == 0.0 || Convert.ToDouble(stillAmount.Text) == 0.0)
 			{
 				MessageDialog.show("提示消息", "付款金额不能为空！");
 				return;
