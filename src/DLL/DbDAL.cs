@@ -75,7 +75,6 @@ namespace Card.DLL
                 strSql.Append(" LEFT JOIN PAYMENT_METHOD_TYPE PMT ON PMT.PAYMENT_METHOD_TYPE_ID=VCC.PRE_PAID ");
                 strSql.Append(" LEFT JOIN VALUE_CARD VC ON VC.VALUE_CARD_ID=VCC.VALUE_CARD_ID ");
                 strSql.Append(" LEFT JOIN CARD_TYPE CT ON CT.CARD_TYPE_ID=VC.CARD_TYPE_ID ");
-                strSql.Append(" LEFT JOIN PERSON P ON P.PARTY_ID=VCC.CREATE_ID ");
                 strSql.Append(" LEFT JOIN PRODUCT_STORE PS ON PS.PRODUCT_STORE_ID=VCC.PRODUCT_STORE_ID ");
                 strSql.Append(" WHERE 1=1 AND VCC.ATTR_NAME2='" + EscapeSql(type) + "' ");
                 if (!string.IsNullOrEmpty(createUserId))
