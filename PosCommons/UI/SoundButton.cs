@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Media;
 using DevExpress.XtraEditors;
 
@@ -9,15 +10,17 @@ namespace PosCommons.UI
     /// </summary>
     public class SoundButton : SimpleButton
     {
+        /// <summary>
+        /// 没有声音设备的机器 (Unix 下没有 /dev/snd) 不发声, 仍作为按钮使用;
+        /// 在那里播放的声音会一直占用一个线程池线程
+        /// </summary>
+        static readonly bool hasSound = Environment.OSVersion.Platform != PlatformID.Unix || Directory.Exists("/dev/snd");
+
         protected override void OnClick(EventArgs e)
         {
-            try
+            if (hasSound)
             {
                 SystemSounds.Asterisk.Play();
-            }
-            catch (Exception)
-            {
-                // 没有声音设备时仍作为按钮使用
             }
             base.OnClick(e);
         }
