@@ -14,7 +14,7 @@ namespace Card.Tests
     public class ActiveCardTests
     {
         /// <summary>Opens the screen as the start does, with the card on the reader, and waits for the read.</summary>
-        static ActiveCard Open(string card)
+        internal static ActiveCard Open(string card)
         {
             Cashier.PutCard(card);
             var form = (ActiveCard)Program.Start(new[] { "ActiveCard" });
@@ -29,7 +29,7 @@ namespace Card.Tests
         }
 
         /// <summary>Clicks a payment method; PayMethod, once open, is handled by handle.</summary>
-        static void ClickMethod(Cashier cashier, ActiveCard form, string method, System.Action<PayMethod> handle)
+        internal static void ClickMethod(Cashier cashier, ActiveCard form, string method, System.Action<PayMethod> handle)
         {
             cashier.On(handle);
             GridControl grid = Cashier.Find<GridControl>(form, "gcDataType");

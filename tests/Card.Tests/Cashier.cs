@@ -33,10 +33,9 @@ namespace Card.Tests
             timer.Start();
         }
 
-        public Cashier On<T>(Action<T> handle) where T : Form
+        public void On<T>(Action<T> handle) where T : Form
         {
             handlers[typeof(T)] = f => handle((T)f);
-            return this;
         }
 
         void AnswerModals()

@@ -10,14 +10,11 @@ namespace Card.Tests
         {
             using (var cashier = new Cashier())
             {
-                Cashier.PutCard("1000000000100");
-                var form = (ActiveCard)Program.Start(new[] { "ActiveCard" });
-                form.Show();
-                Cashier.WaitUntil(() => !form.timer1.Enabled);
+                ActiveCard form = ActiveCardTests.Open("1000000000100");
                 form.czAmount.Text = "25";
                 string typed = null, afterBackspace = null;
                 bool closed = false;
-                cashier.On<PayMethod>(dialog =>
+                ActiveCardTests.ClickMethod(cashier, form, "CASH", dialog =>
                 {
                     dialog.textBox_payAmount.Focus();
                     Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonClear"));
@@ -31,8 +28,6 @@ namespace Card.Tests
                     Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonCanael"));
                     closed = !dialog.Visible;
                 });
-                var grid = Cashier.Find<DevExpress.XtraGrid.GridControl>(form, "gcDataType");
-                Cashier.ClickCell(grid, 0, 0);
 
                 Assert.Equal("12.5", typed);
                 Assert.Equal("12.", afterBackspace);

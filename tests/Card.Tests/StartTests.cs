@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using PosCommons.Model.UserModel;
 using Xunit;
 
@@ -8,13 +9,15 @@ namespace Card.Tests
         [Fact]
         public void Start_signs_in_from_the_settings_and_opens_CardManage_or_ActiveCard()
         {
-            using (new Cashier())
+            using (Form console = Program.Start(new string[0]))
             {
-                Cashier.PutCard("1000000000100");
-                Assert.IsType<CardManage>(Program.Start(new string[0]));
-                Assert.Equal("C001", UserLoginModel.USER_LOGIN_ID);
-                Assert.Equal("S001", UserLoginModel.PRODUCT_STORE_ID);
-                Assert.IsType<ActiveCard>(Program.Start(new[] { "ActiveCard" }));
+                Assert.IsType<CardManage>(console);
+            }
+            Assert.Equal("C001", UserLoginModel.USER_LOGIN_ID);
+            Assert.Equal("S001", UserLoginModel.PRODUCT_STORE_ID);
+            using (Form screen = Program.Start(new[] { "ActiveCard" }))
+            {
+                Assert.IsType<ActiveCard>(screen);
             }
         }
     }
