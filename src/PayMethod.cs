@@ -122,7 +122,7 @@ namespace Card
 
 		private void simpleButtonClear_Click(object sender, EventArgs e)
 		{
-			textBox_payAmount.Text = "";
+			(payMethodTypeId == "MOBILEPAYMENTS" ? textEdit2 : textBox_payAmount).Text = "";
 		}
 
 		private void simpleButtonCanael_Click(object sender, EventArgs e)

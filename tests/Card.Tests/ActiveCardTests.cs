@@ -241,16 +241,20 @@ namespace Card.Tests
             {
                 ActiveCard form = Open("1000000000105");
                 form.czAmount.Text = "30";
-                string owed = null;
+                string owed = null, cleared = null;
                 System.Action<PayMethod> scan = dialog =>
                 {
                     owed = dialog.textEdit2.Text;
                     dialog.textEdit3.Text = "28123456";
                     Cashier.Click(dialog.simpleButtonOK);
-                    if (dialog.Visible) Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonCanael"));
+                    if (!dialog.Visible) return;
+                    Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonClear"));
+                    cleared = dialog.textEdit2.Text;
+                    Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonCanael"));
                 };
                 ClickMethod(cashier, form, "MOBILEPAYMENTS", scan);
                 Assert.Equal("30", owed);
+                Assert.Equal("", cleared);
                 Assert.Equal("移动支付失败!", cashier.Messages.Last());
                 Assert.Equal(0, form.gvData.RowCount);
                 try
