@@ -482,8 +482,8 @@ namespace Card
 			textEdit3.Properties.Appearance.Options.UseFont = true;
 			textEdit3.Properties.AutoHeight = false;
 			textEdit3.Properties.Mask.EditMask = "n2";
-			textEdit3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-			textEdit3.Properties.MaxLength = 9;
+			textEdit3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
+			textEdit3.Properties.MaxLength = 0;
 			textEdit3.Size = new System.Drawing.Size(160, 39);
 			textEdit3.TabIndex = 13;
 			label7.AutoSize = true;

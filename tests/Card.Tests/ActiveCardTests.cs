@@ -245,7 +245,8 @@ namespace Card.Tests
                 System.Action<PayMethod> scan = dialog =>
                 {
                     owed = dialog.textEdit2.Text;
-                    dialog.textEdit3.Text = "28123456";
+                    Cashier.Click(dialog.textEdit3);
+                    SendKeys.SendWait("281234567890123456");
                     Cashier.Click(dialog.simpleButtonOK);
                     if (!dialog.Visible) return;
                     Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonClear"));
@@ -267,7 +268,7 @@ namespace Card.Tests
                     Payment.Paid = false;
                 }
                 Assert.Equal("移动支付", form.gvData.GetRowCellDisplayText(0, "payMethod"));
-                Assert.Equal("28123456", form.gvData.GetRowCellDisplayText(0, "extPaymentId"));
+                Assert.Equal("281234567890123456", form.gvData.GetRowCellDisplayText(0, "extPaymentId"));
                 Assert.Equal("30", form.gvData.GetRowCellDisplayText(0, "maxAmount"));
             }
         }
