@@ -472,7 +472,7 @@ namespace Card
                         {
                             cardTypeId = model.jsonOut.data[0].cardTypeId;
                             // For type "10010" the member fields are locked. For any other type
-                            // the top-up amount input is shown.
+                            // they are unlocked and the top-up amount input is shown.
                             if (cardTypeId == "10010")
                             {
                                 partyId.Enabled = false;
@@ -481,6 +481,9 @@ namespace Card
                             }
                             else
                             {
+                                partyId.Enabled = true;
+                                userName.Enabled = true;
+                                telNum.Enabled = true;
                                 this.label16.Visible = true;
                                 this.czAmount.Visible = true;
                             }

@@ -135,6 +135,7 @@ namespace Card.Tests
                 enter("10000000001019");
                 Assert.Equal("1000000000101", cardId.Text);
                 Assert.Equal("储值卡", Shown(form, "cardType"));
+                Assert.True(Cashier.Find<TextBox>(form, "userName").Enabled);
                 enter(";12345");
                 Assert.Equal("12345", cardId.Text);
                 Assert.Equal("没有查询到此卡信息!", cashier.Messages.Last());
