@@ -358,8 +358,9 @@ namespace Card
                 else
                     MessageDialog.showDialog("提示消息", "充值失败!");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageDialog.showDialog("提示消息", "充值失败!" + ex.Message);
             }
         }
 

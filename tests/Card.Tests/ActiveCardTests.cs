@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Card.BLL;
 using Card.Model;
@@ -295,6 +296,13 @@ namespace Card.Tests
                 Assert.Empty(Ledger("C", "1000000000103"));
 
                 PayCash(cashier, form, null);
+                // The back office goes down after the card was read.
+                FieldInfo url = typeof(ActiveCard).GetField("url", BindingFlags.Instance | BindingFlags.NonPublic);
+                string backOffice = (string)url.GetValue(form);
+                url.SetValue(form, "http://127.0.0.1:9/");
+                Cashier.Click(Cashier.Find<Control>(form, "button2"));
+                Assert.StartsWith("充值失败!", cashier.Messages.Last());
+                url.SetValue(form, backOffice);
                 Cashier.Click(Cashier.Find<Control>(form, "button2"));
                 Assert.Equal("充值成功!", cashier.Messages.Last());
                 Assert.Equal("150", Shown(form, "cardAmount"));
