@@ -93,8 +93,7 @@ namespace Card
         /// <summary>
         /// Fills the payment-method grid with the store's configured methods, leaving out PRE_CARD
         /// and any id matching '%_PLATFORM'. In that LIKE pattern '_' matches any single character,
-        /// not just an underscore. Any exception is swallowed, so a failed query leaves the grid
-        /// empty with no message.
+        /// not just an underscore. A failed query leaves the grid empty and shows the error.
         /// </summary>
         private void ActiveCard_Load(object sender, EventArgs e)
         {
@@ -109,8 +108,9 @@ namespace Card
                 gcDataType.RefreshDataSource();
                 gvDataType.RefreshData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageDialog.showDialog("提示信息", ex.Message);
             }
         }
 
@@ -211,8 +211,9 @@ namespace Card
                 }
                 payMethod.ShowDialog();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageDialog.showDialog("提示信息", ex.Message);
             }
         }
 
