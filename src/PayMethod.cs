@@ -481,7 +481,6 @@ namespace Card
 			textEdit3.Properties.Appearance.Font = new System.Drawing.Font("微软雅黑", 18f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			textEdit3.Properties.Appearance.Options.UseFont = true;
 			textEdit3.Properties.AutoHeight = false;
-			textEdit3.Properties.Mask.EditMask = "n2";
 			textEdit3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
 			textEdit3.Properties.MaxLength = 0;
 			textEdit3.Size = new System.Drawing.Size(160, 39);
