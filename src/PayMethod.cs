@@ -45,7 +45,7 @@ namespace Card
 
 		private SimpleButton simpleButton0;
 
-		private SimpleButton simpleButtonCanael;
+		private SimpleButton simpleButtonCancel;
 
 		public SimpleButton simpleButtonOK;
 
@@ -125,7 +125,7 @@ namespace Card
 			(payMethodTypeId == "MOBILEPAYMENTS" ? textEdit2 : textBox_payAmount).Text = "";
 		}
 
-		private void simpleButtonCanael_Click(object sender, EventArgs e)
+		private void simpleButtonCancel_Click(object sender, EventArgs e)
 		{
 			Close();
 		}
@@ -213,7 +213,7 @@ namespace Card
 			simpleButtonPoint = new DevExpress.XtraEditors.SimpleButton();
 			simpleButton00 = new DevExpress.XtraEditors.SimpleButton();
 			simpleButton0 = new DevExpress.XtraEditors.SimpleButton();
-			simpleButtonCanael = new DevExpress.XtraEditors.SimpleButton();
+			simpleButtonCancel = new DevExpress.XtraEditors.SimpleButton();
 			simpleButtonOK = new DevExpress.XtraEditors.SimpleButton();
 			panel2 = new System.Windows.Forms.Panel();
 			textEdit3 = new DevExpress.XtraEditors.TextEdit();
@@ -441,16 +441,16 @@ namespace Card
 			simpleButton0.TabIndex = 13;
 			simpleButton0.Text = "0";
 			simpleButton0.Click += new System.EventHandler(keyboardNumClick);
-			simpleButtonCanael.AllowFocus = false;
-			simpleButtonCanael.Appearance.Font = new System.Drawing.Font("微软雅黑", 16f, System.Drawing.FontStyle.Bold);
-			simpleButtonCanael.Appearance.Options.UseFont = true;
-			simpleButtonCanael.Location = new System.Drawing.Point(0, 440);
-			simpleButtonCanael.Margin = new System.Windows.Forms.Padding(0);
-			simpleButtonCanael.Name = "simpleButtonCanael";
-			simpleButtonCanael.Size = new System.Drawing.Size(300, 60);
-			simpleButtonCanael.TabIndex = 17;
-			simpleButtonCanael.Text = "返            回";
-			simpleButtonCanael.Click += new System.EventHandler(simpleButtonCanael_Click);
+			simpleButtonCancel.AllowFocus = false;
+			simpleButtonCancel.Appearance.Font = new System.Drawing.Font("微软雅黑", 16f, System.Drawing.FontStyle.Bold);
+			simpleButtonCancel.Appearance.Options.UseFont = true;
+			simpleButtonCancel.Location = new System.Drawing.Point(0, 440);
+			simpleButtonCancel.Margin = new System.Windows.Forms.Padding(0);
+			simpleButtonCancel.Name = "simpleButtonCancel";
+			simpleButtonCancel.Size = new System.Drawing.Size(300, 60);
+			simpleButtonCancel.TabIndex = 17;
+			simpleButtonCancel.Text = "返            回";
+			simpleButtonCancel.Click += new System.EventHandler(simpleButtonCancel_Click);
 			simpleButtonOK.AllowFocus = false;
 			simpleButtonOK.Appearance.Font = new System.Drawing.Font("微软雅黑", 16f, System.Drawing.FontStyle.Bold);
 			simpleButtonOK.Appearance.Options.UseFont = true;
@@ -553,7 +553,7 @@ namespace Card
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			base.ClientSize = new System.Drawing.Size(400, 500);
 			base.Controls.Add(simpleButtonOK);
-			base.Controls.Add(simpleButtonCanael);
+			base.Controls.Add(simpleButtonCancel);
 			base.Controls.Add(simpleButtonPoint);
 			base.Controls.Add(simpleButton00);
 			base.Controls.Add(simpleButton0);

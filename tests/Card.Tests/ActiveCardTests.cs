@@ -253,7 +253,7 @@ namespace Card.Tests
                     if (!dialog.Visible) return;
                     Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonClear"));
                     cleared = dialog.textEdit2.Text;
-                    Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonCanael"));
+                    Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonCancel"));
                 };
                 ClickMethod(cashier, form, "MOBILEPAYMENTS", scan);
                 Assert.Equal("30", owed);

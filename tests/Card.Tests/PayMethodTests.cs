@@ -25,7 +25,7 @@ namespace Card.Tests
                     afterBackspace = dialog.textBox_payAmount.Text;
                     Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonClear"));
                     Cashier.Click(dialog.simpleButtonOK);
-                    Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonCanael"));
+                    Cashier.Click(Cashier.Find<Control>(dialog, "simpleButtonCancel"));
                     closed = !dialog.Visible;
                 });
 
