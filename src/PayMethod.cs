@@ -150,22 +150,22 @@ namespace Card
 			}
 			else if (payMethodTypeId == "MOBILEPAYMENTS")
 			{
-				PayItem payItem2 = new PayItem();
+				PayItem payItem = new PayItem();
 				// A new payment ID is made on every click, so each retry after a failure goes to
 				// the gateway as a separate payment.
-				payItem2.paymentId = SetUpUUID.getPaymentUUID();
-				payItem2.payMethodTypeId = "MOBILEPAYMENTS";
-				payItem2.payMethod = "移动支付";
-				payItem2.maxAmount = Convert.ToDecimal(textEdit2.Text);
-				payItem2.extPaymentId = textEdit3.Text;
+				payItem.paymentId = SetUpUUID.getPaymentUUID();
+				payItem.payMethodTypeId = "MOBILEPAYMENTS";
+				payItem.payMethod = "移动支付";
+				payItem.maxAmount = Convert.ToDecimal(textEdit2.Text);
+				payItem.extPaymentId = textEdit3.Text;
 				Payment payment = new Payment();
-				string text = payment.payment(payItem2.maxAmount.ToString(), payItem2.paymentId, payItem2.extPaymentId, false, "11");
+				string result = payment.payment(payItem.maxAmount.ToString(), payItem.paymentId, payItem.extPaymentId, false, "11");
 				// The gateway reply is matched by substring; anything without this marker,
 				// including an error text, counts as failure and leaves the form open with nothing
 				// added.
-				if (text.Contains("000000PAYSUCCESS"))
+				if (result.Contains("000000PAYSUCCESS"))
 				{
-					activeCard.payList.Add(payItem2);
+					activeCard.payList.Add(payItem);
 					Close();
 				}
 				else
