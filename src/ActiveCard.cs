@@ -423,7 +423,7 @@ namespace Card
 
         private void soundButton7_Click(object sender, EventArgs e)
         {
-            ((Control)this.ActiveControl).Text = "";
+            this.ActiveControl.Text = "";
         }
 
         /// <summary>
@@ -594,7 +594,7 @@ namespace Card
                     userName.Text = "";
                     telNum.Text = "";
 
-                    int queryResult = queryCardStatus(cardId.Text.Trim());
+                    queryCardStatus(cardId.Text.Trim());
                 }
             }
         }
